@@ -29,4 +29,29 @@ namespace Lorvator.FirmwareUpdate
 
     public delegate void WizardEventHandler(object sender, WizardEventArgs e);
 
+    /// <summary>
+    /// The buttons a page asks the wizard to enable, and the Next button's caption (null keeps it).
+    /// </summary>
+    public class WizardEventArgs : EventArgs
+    {
+        /// <summary>
+        /// Creates the arguments of a WizardEvent.
+        /// </summary>
+        public WizardEventArgs(WizardButtonState buttonState, string nextText)
+        {
+            this.ButtonState = buttonState;
+            this.NextText = nextText;
+        }
+
+        /// <summary>
+        /// The wizard buttons to enable.
+        /// </summary>
+        public WizardButtonState ButtonState { get; private set; }
+
+        /// <summary>
+        /// The Next button's caption, or null to leave it as it is.
+        /// </summary>
+        public string NextText { get; private set; }
+    }
+
 }
