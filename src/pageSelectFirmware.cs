@@ -26,7 +26,7 @@ namespace Lorvator.FirmwareUpdate
 
         /// <summary>
         /// The button state set by Show with "Next" is then narrowed at once by the file check, so
-        /// Next stays enabled only when the typed file exists.
+        /// Next stays enabled only when the chosen file (FileName) exists.
         /// </summary>
         public override void Show(bool forward)
         {
@@ -165,7 +165,7 @@ namespace Lorvator.FirmwareUpdate
 
         private void textBoxFileName_KeyUp(object sender, KeyEventArgs e)
         {
-            if (File.Exists(textBoxFileName.Text))
+            if (File.Exists(FileName))
                 OnWizardEvent(WizardButtonState.All, null);
             else
                 OnWizardEvent(WizardButtonState.NextDisabled, null);

@@ -55,6 +55,16 @@ namespace Lorvator.FirmwareUpdate.Tests
         }
 
         [Fact]
+        public void ShowKeepsNextEnabledForAListedFile()
+        {
+            MakeFile("QTablet_1.S19");
+            this.page.DeviceType = LorvatorDevice.QTablet;
+            this.page.FirmwarePath = this.folder;
+            this.page.Show(true);
+            Assert.Equal(WizardButtonState.All, this.lastState);
+        }
+
+        [Fact]
         public void SwitchesToBrowsingWhenNothingIsListed()
         {
             MakeFile("QHost_1.S19");
