@@ -51,7 +51,7 @@ namespace Lorvator.FirmwareUpdate
 
         /// <summary>
         /// Handles both radio buttons, and LoadFirmwareFiles calls it directly, so it must not use
-        /// sender.
+        /// sender. Rechecks Next against the file of the mode now chosen.
         /// </summary>
         private void radioButtonRecentFiles_CheckedChanged(object sender, EventArgs e)
         {
@@ -69,6 +69,7 @@ namespace Lorvator.FirmwareUpdate
 
             }
 
+            textBoxFileName_KeyUp(this, null);
         }
 
         /// <summary>
@@ -111,8 +112,8 @@ namespace Lorvator.FirmwareUpdate
         }
 
         /// <summary>
-        /// Also switches to browse mode, but does not recheck Next; the next Show or key press does
-        /// that.
+        /// Also switches to browse mode, which rechecks Next when the mode changes; otherwise the
+        /// next Show or key press does that.
         /// </summary>
         public string FirmwareFile
         {

@@ -55,12 +55,16 @@ namespace Lorvator.FirmwareUpdate.Tests
         }
 
         [Fact]
-        public void ShowKeepsNextEnabledForAListedFile()
+        public void NextFollowsAListedFileOnShowAndModeSwitch()
         {
             MakeFile("QTablet_1.S19");
             this.page.DeviceType = LorvatorDevice.QTablet;
             this.page.FirmwarePath = this.folder;
             this.page.Show(true);
+            Assert.Equal(WizardButtonState.All, this.lastState);
+            Find<RadioButton>("radioButtonBrowse").Checked = true;
+            Assert.Equal(WizardButtonState.NextDisabled, this.lastState);
+            Find<RadioButton>("radioButtonRecentFiles").Checked = true;
             Assert.Equal(WizardButtonState.All, this.lastState);
         }
 
