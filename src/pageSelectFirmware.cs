@@ -33,12 +33,11 @@ namespace Lorvator.FirmwareUpdate
             base.Show(forward);
             OnWizardEvent(WizardButtonState.All, "Next");
             textBoxFileName_KeyUp(this, null);
-            string dir = Path.Combine(Application.StartupPath, "Firmware");
             // Only the first Show loads the default folder; a path already given through
             // FirmwarePath is kept on later visits.
             if (this.path == null || this.path == String.Empty)
             {
-                this.path = dir;
+                this.path = Path.Combine(Application.StartupPath, "Firmware");
                 LoadFirmwareFiles();
             }
                 
@@ -148,8 +147,7 @@ namespace Lorvator.FirmwareUpdate
                 dialog.CheckPathExists = true;
                 dialog.DefaultExt =".S19";
                 dialog.Filter = "Lorvator Firmware Files (*.S19)|" + this.filter + "||";
-                string path = Path.Combine(Application.StartupPath, "Firmware");
-                dialog.InitialDirectory = path;
+                dialog.InitialDirectory = Path.Combine(Application.StartupPath, "Firmware");
                 if (DialogResult.OK == dialog.ShowDialog())
                 {
                     textBoxFileName.Text = dialog.FileName;
